@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Agilent.Api.IVI_C;
 
 namespace Agilent.Api.N6030A.IVI_C
 {
@@ -10,6 +11,33 @@ namespace Agilent.Api.N6030A.IVI_C
     /// </summary>
     public class IVI_C_Functions
     {
+        /// <summary> 
+        /// Opens a driver session.  
+        /// </summary>
+        /// <remarks>  
+        /// Use this function to open an instrument I/O session, with initial settings given in the option string.
+        /// </remarks>
+        /// <param name="resourceName"> Instrument resource name, such as "PXI0::15::0::INSTR".  </param>
+        /// <param name="idQuery"> Specifies whether to query the instrument's identity.  </param>
+        /// <param name="resetDevice"> Specifies whether to reset the instrument.  </param>
+        /// <param name="optionString"> Specifies the initial option values; "DriverSetup=" passes the rest of the string to the driver.  </param>
+        /// <param name="session"> Returns the Instrument Session  </param>
+        /// <returns> Returns VI_SUCCESS on successful completion, or an error code on failure.
+        /// See cs_attribute_value and codes topics for details. </returns>
+
+		public unsafe Int32 InitWithOptions( String resourceName, Boolean idQuery, Boolean resetDevice, String optionString, ref UInt32 session )
+		{
+			IntPtr pResourceName;
+			pResourceName = Marshal.StringToHGlobalAnsi(resourceName);
+			IntPtr pOptionString;
+			pOptionString = Marshal.StringToHGlobalAnsi(optionString);
+			UInt32 vi = 0;
+			Int32 returnCode = Module.AGN6030A_InitWithOptions( (SByte*)pResourceName.ToPointer(), Convert.ToUInt16 (idQuery), Convert.ToUInt16 (resetDevice), (SByte*)pOptionString.ToPointer(), &vi);
+			session = vi;
+			Marshal.FreeHGlobal(pResourceName);
+			Marshal.FreeHGlobal(pOptionString);
+			return returnCode;
+		}
         /// <summary> 
         /// Closes the driver session.  
         /// </summary>

@@ -449,14 +449,14 @@ namespace Agilent.Api.N6030A.IVI_C {
 		/// </summary>
 		public enum UserOptions {
 			/// <summary>
-			/// Except for the last one, these IDs equal the matching AGN6030A_ATTR_* values
-			/// (RECORD_COERCIONS, SIMULATE, CACHE, QUERY_INSTRUMENT_STATUS).
+			/// These IDs equal the matching AGN6030A_ATTR_* values
+			/// (RECORD_COERCIONS, SIMULATE, CACHE, QUERY_INSTRUMENT_STATUS, RANGE_CHECK).
 			/// </summary>
 			AttrCoercions = 1050006,
 			AttrSimulate = 1050005,
 			AttrCache = 1050004,
 			AttrInstrumentStatus = 1050003,
-			AttrRangeCheck = 1050001
+			AttrRangeCheck = 1050002
 		}
 		#endregion // Public Types
 
