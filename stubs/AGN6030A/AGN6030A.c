@@ -958,13 +958,13 @@ int AGN6030A_ConfigureBurstCount(unsigned vi, const char *channel, int burstCoun
 	return set_attribute(s, channel, BURST_COUNT, int_value(burstCount));
 }
 
-/* Logs a trigger or marker numbered from 1 to last; a number of 0 logs none. */
+/* Logs a trigger or marker numbered from 1 to last; with a last of 0 it has no number. */
 static int send_event(unsigned vi, const char *what, int number, int last)
 {
 	SESSION(vi);
 	if (!s->generating)
 		return fail(s, ERR_NOT_GENERATING);
-	if (number < 0 || number > last)
+	if (last > 0 && (number < 1 || number > last))
 		return fail(s, ERR_VALUE);
 	log_event(s, what, number);
 	return SUCCESS;
@@ -977,12 +977,12 @@ int AGN6030A_SendSoftwareTrigger(unsigned vi)
 
 int AGN6030A_SendNumberedSoftwareTrigger(unsigned vi, int swTrigId)
 {
-	return send_event(vi, "SoftwareTrigger", swTrigId < 1 ? -1 : swTrigId, 2);
+	return send_event(vi, "SoftwareTrigger", swTrigId, 2);
 }
 
 int AGN6030A_GenerateSoftwareMarker(unsigned vi, int whichMarker)
 {
-	return send_event(vi, "Marker", whichMarker < 1 ? -1 : whichMarker, 4);
+	return send_event(vi, "Marker", whichMarker, 4);
 }
 
 /* LXI Sync */
