@@ -39,6 +39,11 @@ namespace Agilent.Api.Tests
 			Assert.Equal(0, functions.GetSeqNames(session, ref names));
 			Assert.Equal("Sequence2", names);
 			Driver.Refused(session, functions.GetSeqNameFromHandle(session, first, ref name));
+			Assert.Equal("", name);
+
+			Assert.Equal(0, functions.Close(session));
+			Assert.True(functions.GetSeqNames(session, ref names) < 0);
+			Assert.Equal("", names);
 		}
 
 		[Fact]

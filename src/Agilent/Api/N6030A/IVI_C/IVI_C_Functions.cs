@@ -335,10 +335,9 @@ namespace Agilent.Api.N6030A.IVI_C
 		public unsafe Int32 GetSeqNameFromHandle( UInt32 session, Int32 seqHandle, ref String seqName )
 		{
 			IntPtr pSeqName= IntPtr.Zero;
-			// This buffer is filled with spaces, not NULs, so it is not empty before the call. If
-			// the driver leaves it untouched, the read below returns 256 spaces ended by the
-			// allocation's own terminator.
-			pSeqName = Marshal.StringToHGlobalAnsi(new String(' ', 256));
+			// The buffer is filled with 256 NUL characters, so if the driver leaves it untouched,
+			// the read below yields an empty string.
+			pSeqName = Marshal.StringToHGlobalAnsi(new String('\0', 256));
 			// The buffer goes in as an untyped pointer, while the other string reads here cast it
 			// to SByte*. The size, 256, equals the characters allocated.
 			Int32 returnCode = Module.AGN6030A_GetSeqNameFromHandle (session, seqHandle, 256, pSeqName.ToPointer());
@@ -361,8 +360,8 @@ namespace Agilent.Api.N6030A.IVI_C
 		{
 			IntPtr pSeqNames= IntPtr.Zero;
 			// A 16384-character buffer is used because the result is a list of every sequence name
-			// in memory, not a single name. It is space-filled like the single-name query.
-			pSeqNames = Marshal.StringToHGlobalAnsi(new String(' ', 16384));
+			// in memory, not a single name. It is NUL-filled like the single-name query.
+			pSeqNames = Marshal.StringToHGlobalAnsi(new String('\0', 16384));
 			// The size passed must stay equal to the length allocated above. A larger value would
 			// let the driver write past the allocation.
 			Int32 returnCode = Module.AGN6030A_GetSeqNames (session, 16384, pSeqNames.ToPointer());
