@@ -220,11 +220,9 @@ namespace Agilent.Api.N6030A.IVI_C {
 		public enum N6030_Errors {
 			/// <summary>
 			/// A positive status is a warning in the IVI-C convention, where only negative codes
-			/// are errors. A "status &lt; 0" check will therefore pass this value through. The
-			/// unchecked cast only matters if the constant is ever changed to one above
-			/// int.MaxValue.
+			/// are errors. A "status &lt; 0" check will therefore pass this value through.
 			/// </summary>
-			WarnGenerationAborted = unchecked(((int)0x3FFA4003))
+			WarnGenerationAborted = 0x3FFA4003
 		}
 		
 		/// <summary>
