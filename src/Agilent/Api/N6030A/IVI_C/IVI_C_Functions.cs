@@ -800,11 +800,10 @@ namespace Agilent.Api.N6030A.IVI_C
 
 		public unsafe Int32 SetAttributeViBoolean( UInt32 session, String channel, UInt32 attributeId, Boolean value )
 		{
-			// true becomes 1 and false becomes 0 before the native call.
-			UInt16 vvalue = Convert.ToUInt16(value);
 			IntPtr pChannel;
 			pChannel = Marshal.StringToHGlobalAnsi(channel);
-			Int32 returnCode = Module.AGN6030A_SetAttributeViBoolean (session, (SByte*)pChannel.ToPointer(), attributeId, vvalue);
+			// true becomes 1 and false becomes 0 before the native call.
+			Int32 returnCode = Module.AGN6030A_SetAttributeViBoolean (session, (SByte*)pChannel.ToPointer(), attributeId, Convert.ToUInt16(value));
 			Marshal.FreeHGlobal(pChannel);
 			return returnCode;
 		}
@@ -910,12 +909,11 @@ namespace Agilent.Api.N6030A.IVI_C
 
 		public unsafe Int32 CheckAttributeViBoolean( UInt32 session, String channel, UInt32 attributeId, Boolean value )
 		{
-			// The boolean is reduced to 1 or 0 so that the check sees the same encoding the setter
-			// sends.
-			UInt16 vvalue = Convert.ToUInt16(value);
 			IntPtr pChannel;
 			pChannel = Marshal.StringToHGlobalAnsi(channel);
-			Int32 returnCode = Module.AGN6030A_CheckAttributeViBoolean (session, (SByte*)pChannel.ToPointer(), attributeId, vvalue);
+			// The boolean is reduced to 1 or 0 so that the check sees the same encoding the setter
+			// sends.
+			Int32 returnCode = Module.AGN6030A_CheckAttributeViBoolean (session, (SByte*)pChannel.ToPointer(), attributeId, Convert.ToUInt16(value));
 			Marshal.FreeHGlobal(pChannel);
 			return returnCode;
 		}
